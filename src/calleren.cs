@@ -1,10 +1,6 @@
 using TaleWorlds.CampaignSystem;
 using TaleWorlds.Core;
-using TaleWorlds.Library;
-using TaleWorlds.Core.Interface;
-using TaleWorlds.Engine;
 using TaleWorlds.MountAndBlade;
-using Helpers;
 using HarmonyLib;
 
 namespace calleren
